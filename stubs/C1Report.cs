@@ -77,11 +77,11 @@ namespace C1.C1Report
         public int ZOrder { get; set; }
 
         /// <summary>
-        /// Draws the field on a graphics whose units are twips.
+        /// Draws the field at the given page units per twip, from the origin in twips.
         /// </summary>
-        internal void Draw(Graphics g)
+        internal void Draw(Graphics g, float scale, double originLeft, double originTop)
         {
-            RectangleF box = new RectangleF((float)Left, (float)Top, (float)Width, (float)Height);
+            RectangleF box = new RectangleF((float)((originLeft + Left) * scale), (float)((originTop + Top) * scale), (float)(Width * scale), (float)(Height * scale));
             if (BackColor.A > 0)
             {
                 using (Brush brush = new SolidBrush(BackColor))
@@ -95,18 +95,19 @@ namespace C1.C1Report
             }
             if (!string.IsNullOrEmpty(Text))
             {
-                DrawText(g, box);
+                DrawText(g, box, scale);
             }
             if (BorderStyle == BorderStyleEnum.Solid)
             {
-                using (Pen pen = new Pen(BorderColor, 0))
+                // The border is 15 twips wide, one pixel on a screen of 96 dpi.
+                using (Pen pen = new Pen(BorderColor, 15 * scale))
                 {
                     g.DrawRectangle(pen, box.X, box.Y, box.Width, box.Height);
                 }
             }
         }
 
-        private void DrawText(Graphics g, RectangleF box)
+        private void DrawText(Graphics g, RectangleF box, float scale)
         {
             GraphicsState state = g.Save();
             StringFormat format = new StringFormat();
@@ -122,8 +123,8 @@ namespace C1.C1Report
             {
                 format.Alignment = StringAlignment.Far;
             }
-            // Twips are a 20th of a point, so the font is sized in world units of twips.
-            using (Font font = new Font(Font.Name, Font.Size * 20, Font.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.World))
+            // A point is 20 twips; the font is sized in page units, as the box is.
+            using (Font font = new Font(Font.Name, Font.Size * 20 * scale, Font.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.World))
             using (Brush brush = new SolidBrush(ForeColor))
             {
                 g.DrawString(Text, font, brush, box, format);
@@ -244,41 +245,28 @@ namespace C1.C1Report
                 if (document == null)
                 {
                     document = new PrintDocument { DocumentName = ReportName };
-                    bool landscape = Layout.PageWidth > Layout.PageHeight;
-                    // PaperSize takes hundredths of an inch; an inch is 1440 twips.
-                    int shortSide = (int)Math.Round(Math.Min(Layout.PageWidth, Layout.PageHeight) / 14.4);
-                    int longSide = (int)Math.Round(Math.Max(Layout.PageWidth, Layout.PageHeight) / 14.4);
-                    document.DefaultPageSettings.PaperSize = new PaperSize(Layout.PaperName, shortSide, longSide);
-                    document.DefaultPageSettings.Landscape = landscape;
+                    // The paper is given as wide and high as the page, so that a landscape sheet
+                    // comes out landscape in print and preview alike; PaperSize takes hundredths
+                    // of an inch, and an inch is 1440 twips.
+                    document.DefaultPageSettings.PaperSize = new PaperSize(Layout.PaperName, (int)Math.Round(Layout.PageWidth / 14.4), (int)Math.Round(Layout.PageHeight / 14.4));
                     document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
-                    document.PrintPage += (sender, e) =>
-                    {
-                        // Some printing systems hand portrait bounds for a landscape page: the
-                        // sheet is then turned so that it still lies on the page whole.
-                        if (landscape && e.PageBounds.Width < e.PageBounds.Height)
-                        {
-                            e.Graphics.TranslateTransform(e.PageBounds.Width, 0);
-                            e.Graphics.RotateTransform(90);
-                        }
-                        DrawPage(e.Graphics);
-                        e.HasMorePages = false;
-                    };
+                    // A printer's page unit is a hundredth of an inch.
+                    document.PrintPage += (sender, e) => DrawPage(e.Graphics, 100);
                 }
                 return document;
             }
         }
 
         /// <summary>
-        /// Draws the rendered page; the graphics' origin is the paper's corner.
+        /// Draws the rendered page at the given page units per inch; the graphics' origin is the
+        /// paper's corner.
         /// </summary>
-        internal void DrawPage(Graphics g)
+        internal void DrawPage(Graphics g, float unitsPerInch)
         {
-            g.PageUnit = GraphicsUnit.Point;
-            g.ScaleTransform(0.05f, 0.05f);
-            g.TranslateTransform((float)pageLeft, (float)pageTop);
             foreach (Field field in page)
             {
-                field.Draw(g);
+                // An inch is 1440 twips.
+                field.Draw(g, unitsPerInch / 1440, pageLeft, pageTop);
             }
         }
 
@@ -292,8 +280,8 @@ namespace C1.C1Report
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 g.Clear(Color.White);
-                g.SmoothingMode = SmoothingMode.AntiAlias;
-                DrawPage(g);
+                g.PageUnit = GraphicsUnit.Pixel;
+                DrawPage(g, dpi);
             }
             return bitmap;
         }
@@ -317,7 +305,7 @@ namespace C1.C1Report
                 {
                     gfx.DrawImage(image, 0, 0, pdfPage.Width.Point, pdfPage.Height.Point);
                 }
-                pdf.Save(fileName.Replace('\\', Path.DirectorySeparatorChar));
+                pdf.Save(fileName);
             }
         }
     }
