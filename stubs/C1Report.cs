@@ -170,7 +170,6 @@ namespace C1.C1Report
     public class C1Report : Component, ISupportInitialize
     {
         private string definition;
-        private PrintDocument document;
         private List<Field> page = new List<Field>();
         private double pageLeft;
         private double pageTop;
@@ -212,7 +211,6 @@ namespace C1.C1Report
                 {
                     Sections.Map[(SectionTypeEnum)Enum.Parse(typeof(SectionTypeEnum), section.GetAttribute("Type"))] = new Section();
                 }
-                document = null;
             }
         }
 
@@ -236,23 +234,22 @@ namespace C1.C1Report
         }
 
         /// <summary>
-        /// The rendered page as a printable document on the definition's paper.
+        /// The rendered page as a printable document on the definition's paper. Each read gives
+        /// a new document, as Mono's print preview leaves its own controller on the document it
+        /// showed, which would send a later print to the preview again.
         /// </summary>
         public PrintDocument Document
         {
             get
             {
-                if (document == null)
-                {
-                    document = new PrintDocument { DocumentName = ReportName };
-                    // The paper is given as wide and high as the page, so that a landscape sheet
-                    // comes out landscape in print and preview alike; PaperSize takes hundredths
-                    // of an inch, and an inch is 1440 twips.
-                    document.DefaultPageSettings.PaperSize = new PaperSize(Layout.PaperName, (int)Math.Round(Layout.PageWidth / 14.4), (int)Math.Round(Layout.PageHeight / 14.4));
-                    document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
-                    // A printer's page unit is a hundredth of an inch.
-                    document.PrintPage += (sender, e) => DrawPage(e.Graphics, 100);
-                }
+                PrintDocument document = new PrintDocument { DocumentName = ReportName };
+                // The paper is given as wide and high as the page, so that a landscape sheet
+                // comes out landscape in print and preview alike; PaperSize takes hundredths of
+                // an inch, and an inch is 1440 twips.
+                document.DefaultPageSettings.PaperSize = new PaperSize(Layout.PaperName, (int)Math.Round(Layout.PageWidth / 14.4), (int)Math.Round(Layout.PageHeight / 14.4));
+                document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+                // A printer's page unit is a hundredth of an inch.
+                document.PrintPage += (sender, e) => DrawPage(e.Graphics, 100);
                 return document;
             }
         }

@@ -244,13 +244,23 @@ namespace MyCover.Tests
         }
 
         [Fact]
-        public void PrintSendsTheLandscapeSheetToThePrinter()
+        public void PrintSendsTheLandscapeSheetToThePrinterAlsoAfterAPreview()
         {
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
             Directory.CreateDirectory(folder);
             string[] before = Directory.GetFiles(folder, "*.pdf");
             using (Window w = new Window())
             {
+                // A print preview shown before must not keep the print from the printer.
+                int ticks = 0;
+                w.Answer = dialog =>
+                {
+                    if (++ticks > 5)
+                    {
+                        dialog.Close();
+                    }
+                };
+                w.Form.ToolStripButtonPV.PerformClick();
                 w.Answer = dialog => ((Button)dialog.AcceptButton).PerformClick();
                 w.Form.ToolStripButtonP.PerformClick();
                 Assert.Empty(w.Messages);
