@@ -133,17 +133,9 @@ namespace C1.C1Report
         }
     }
 
-    public class FieldCollection : List<Field>
-    {
-        public new void Remove(Field field)
-        {
-            base.Remove(field);
-        }
-    }
-
     public class Section
     {
-        public FieldCollection Fields { get; } = new FieldCollection();
+        public List<Field> Fields { get; } = new List<Field>();
     }
 
     public class SectionCollection

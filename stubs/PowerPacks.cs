@@ -32,13 +32,9 @@ namespace Microsoft.VisualBasic.PowerPacks
         }
     }
 
-    public class ShapeCollection : List<Shape>
-    {
-    }
-
     public class ShapeContainer : Control
     {
-        public ShapeCollection Shapes { get; } = new ShapeCollection();
+        public List<Shape> Shapes { get; } = new List<Shape>();
 
         protected override void OnPaint(PaintEventArgs e)
         {
