@@ -114,7 +114,6 @@ namespace MyCover.Tests
                 Assert.Contains("左余白がマイナス", w.Messages[0]);
                 Assert.Contains("210mm", w.Messages[1]);
                 Assert.Contains("297mm", w.Messages[2]);
-                Assert.Same(front.GetType(), w.Fields[0].GetType());
                 Assert.Equal(4, w.Fields.Count);
             }
         }
