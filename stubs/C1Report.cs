@@ -110,24 +110,26 @@ namespace C1.C1Report
         private void DrawText(Graphics g, RectangleF box, float scale)
         {
             GraphicsState state = g.Save();
-            StringFormat format = new StringFormat();
-            if (TextAngle == 270)
+            using (StringFormat format = new StringFormat())
             {
-                // Turned a quarter clockwise: the text runs down from the box's top, its glyphs'
-                // tops against the right edge.
-                g.TranslateTransform(box.Right, box.Top);
-                g.RotateTransform(90);
-                box = new RectangleF(0, 0, box.Height, box.Width);
-            }
-            else if (Align == FieldAlignEnum.RightTop)
-            {
-                format.Alignment = StringAlignment.Far;
-            }
-            // A point is 20 twips; the font is sized in page units, as the box is.
-            using (Font font = new Font(Font.Name, Font.Size * 20 * scale, Font.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.World))
-            using (Brush brush = new SolidBrush(ForeColor))
-            {
-                g.DrawString(Text, font, brush, box, format);
+                if (TextAngle == 270)
+                {
+                    // Turned a quarter clockwise: the text runs down from the box's top, its
+                    // glyphs' tops against the right edge.
+                    g.TranslateTransform(box.Right, box.Top);
+                    g.RotateTransform(90);
+                    box = new RectangleF(0, 0, box.Height, box.Width);
+                }
+                else if (Align == FieldAlignEnum.RightTop)
+                {
+                    format.Alignment = StringAlignment.Far;
+                }
+                // A point is 20 twips; the font is sized in page units, as the box is.
+                using (Font font = new Font(Font.Name, Font.Size * 20 * scale, Font.Bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.World))
+                using (Brush brush = new SolidBrush(ForeColor))
+                {
+                    g.DrawString(Text, font, brush, box, format);
+                }
             }
             g.Restore(state);
         }
