@@ -242,8 +242,18 @@ namespace C1.C1Report
                 // an inch, and an inch is 1440 twips.
                 document.DefaultPageSettings.PaperSize = new PaperSize(Layout.PaperName, (int)Math.Round(Layout.PageWidth / 14.4), (int)Math.Round(Layout.PageHeight / 14.4));
                 document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
-                // A printer's page unit is a hundredth of an inch.
-                document.PrintPage += (sender, e) => DrawPage(e.Graphics, 100);
+                document.PrintPage += (sender, e) =>
+                {
+                    // A preview's page unit is a hundredth of an inch. Under Mono a printer draws
+                    // in points and leaves text in any other unit unconverted, so a print is
+                    // drawn in points.
+                    bool preview = document.PrintController.IsPreview;
+                    if (!preview)
+                    {
+                        e.Graphics.PageUnit = GraphicsUnit.Point;
+                    }
+                    DrawPage(e.Graphics, preview ? 100 : 72);
+                };
                 return document;
             }
         }

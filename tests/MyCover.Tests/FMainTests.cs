@@ -1,9 +1,12 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using C1.C1Report;
@@ -260,6 +263,12 @@ namespace MyCover.Tests
                     }
                 };
                 w.Form.ToolStripButtonPV.PerformClick();
+                w.Form.TextBox2.Focus();
+                w.Form.TextBox2.Text = "Title";
+                w.Form.ComboBox22.Text = "IPAGothic";
+                w.Form.XScale.Value = 60;
+                w.Form.YScale.Value = 40;
+                w.Click(w.Form.BInsertText);
                 w.Answer = dialog => ((Button)dialog.AcceptButton).PerformClick();
                 w.Form.ToolStripButtonP.PerformClick();
                 Assert.Empty(w.Messages);
@@ -275,6 +284,17 @@ namespace MyCover.Tests
             double[] size = Window.MediaBox(printed);
             Assert.InRange(size[0], 840, 843);
             Assert.InRange(size[1], 594, 596);
+            // The text stands where it was put, 60 and 40 mm (170 and 113 points) from the
+            // corner, and is as high as its 24 points.
+            string word;
+            using (Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-bbox \"" + printed + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                word = pdftotext.StandardOutput.ReadToEnd().Split('\n').Single(l => l.Contains(">Title<"));
+            }
+            double[] box = Regex.Matches(word, "\"([0-9.]+)\"").Cast<Match>().Select(m => double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)).ToArray();
+            Assert.InRange(box[0], 168, 174);
+            Assert.InRange(box[1], 111, 117);
+            Assert.InRange(box[3] - box[1], 21, 27);
         }
 
         [Fact]
