@@ -61,6 +61,10 @@ namespace MyCover
                 {
                     components.Dispose();
                 }
+                if (disposing)
+                {
+                    g.Dispose();
+                }
             }
             finally
             {
@@ -327,6 +331,10 @@ namespace MyCover
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                ofd.Dispose();
             }
         }
 
@@ -602,18 +610,22 @@ namespace MyCover
                 if (RBSideALL.Checked & PictureObj[0] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[0]);
+                    ((Field)PictureObj[0]).Picture.Dispose();
                 }
                 if (RBSideA.Checked & PictureObj[1] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[1]);
+                    ((Field)PictureObj[1]).Picture.Dispose();
                 }
                 if (RBSideB.Checked & PictureObj[2] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[2]);
+                    ((Field)PictureObj[2]).Picture.Dispose();
                 }
                 if (RBSideC.Checked & PictureObj[3] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[3]);
+                    ((Field)PictureObj[3]).Picture.Dispose();
                 }
                 // A re-render runs whenever any side has an image, even if nothing was removed
                 // just now.
@@ -751,6 +763,7 @@ namespace MyCover
                 if (PictureObj[1] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[1]);
+                    ((Field)PictureObj[1]).Picture.Dispose();
                     C1Report1.Render();
                     InitializeMargins();
                     C1Report1.Render();
@@ -909,6 +922,7 @@ namespace MyCover
                 printPreviewDialog1.Document = C1Report1.Document;
                 printPreviewDialog1.ShowIcon = false;
                 printPreviewDialog1.ShowDialog();
+                printPreviewDialog1.Dispose();
             }
             catch (Exception exc)
             {
@@ -1027,6 +1041,7 @@ namespace MyCover
                 if (PictureObj[2] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[2]);
+                    ((Field)PictureObj[2]).Picture.Dispose();
                     C1Report1.Render();
                     InitializeMargins();
                     C1Report1.Render();
@@ -1051,6 +1066,7 @@ namespace MyCover
                 if (PictureObj[0] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[0]);
+                    ((Field)PictureObj[0]).Picture.Dispose();
                     C1Report1.Render();
                     InitializeMargins();
                     C1Report1.Render();
@@ -1076,6 +1092,7 @@ namespace MyCover
                 if (PictureObj[3] != null)
                 {
                     C1Report1.Sections[SectionTypeEnum.Detail].Fields.Remove((Field)PictureObj[3]);
+                    ((Field)PictureObj[3]).Picture.Dispose();
                     C1Report1.Render();
                     InitializeMargins();
                     C1Report1.Render();
@@ -1380,7 +1397,7 @@ namespace MyCover
             this.LMargin.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.LMargin.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.LMargin.Location = new System.Drawing.Point(837, 625);
-            this.LMargin.Maximum = new decimal(new int[] { 148, 0, 0, 0 });
+            this.LMargin.Maximum = new decimal(new int[] { 1585, 0, 0, 65536 });
             this.LMargin.Minimum = new decimal(new int[] { 1000, 0, 0, -2147483648 });
             this.LMargin.Name = "LMargin";
             this.LMargin.ReadOnly = true;
