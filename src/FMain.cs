@@ -143,18 +143,18 @@ namespace MyCover
                 MessageBox.Show("左余白がマイナスになるため表示できません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // When the margin would drop below 1 mm, the spine width is reset to its default
                 // of 12 and nothing is drawn.
-                WidthC.Value = (decimal)12;
+                WidthC.Value = 12;
                 return;
             }
             // The sheet is 210 mm high, so the top margin plus the book height must fit in it.
-            if ((TMargin.Value + HeightB.Value) > (decimal)210)
+            if ((TMargin.Value + HeightB.Value) > 210)
             {
                 MessageBox.Show("Bの長さと上余白を足して210mmを超えた場合は表示できません", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             // The full spread is the margin, two sides and the spine. With the defaults that is
             // 41.5 + 210 + 12 = 263.5 mm.
-            if (((LMargin.Value + (WidthA.Value * 2)) + WidthC.Value) > (decimal)296)
+            if (((LMargin.Value + (WidthA.Value * 2)) + WidthC.Value) > 296)
             {
                 MessageBox.Show("横線と左余白を足して297mmを超えた場合は表示できません", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -252,7 +252,6 @@ namespace MyCover
 
                 //文字枠　Ｂ
                 C1.C1Report.Field fb1 = new C1.C1Report.Field();
-                C1.C1Report.Field fb2 = new C1.C1Report.Field();
                 fb1.Top = f1.Top;
                 // The spine sits right after the front side. With the defaults that is 146.5 mm,
                 // and 12 mm wide (680.4 twips).
@@ -321,11 +320,9 @@ namespace MyCover
                 if (ofd.ShowDialog(this) == DialogResult.OK)
                 {
                     //選択されたファイルの画像をレポートに追加
-                    Image img;
                     // The file is loaded directly. CreatePicture may rotate this image in place
                     // before it is attached to the field.
-                    img = Image.FromFile((ofd.FileName));
-                    CreatePicture(img);
+                    CreatePicture(Image.FromFile(ofd.FileName));
                 }
             }
             catch (Exception exc)
