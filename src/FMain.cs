@@ -125,11 +125,11 @@ namespace MyCover
 
         /// <summary>
         /// Draws the cover layout in twips (mm * 567 / 10, i.e. 56.7 per mm): front side, back
-        /// side, spine between them and a horizontal cut line under the frame. Param 1 draws
+        /// side, spine between them and a horizontal cut line under the frame. borderMode 1 draws
         /// visible borders and keeps the fold lines; any other value makes every border transparent
         /// and removes the fold lines.
         /// </summary>
-        private void MakeFrame(Int16 Param)
+        private void MakeFrame(Int16 borderMode)
         {
             // The left margin is whatever is left of 158.5 mm after one side and the spine. The
             // back side therefore always starts at 158.5 mm, which is where DrawSlit puts the
@@ -177,7 +177,7 @@ namespace MyCover
 
                 // With borders on, the fold lines are only added when they are missing. This keeps
                 // repeated clicks from adding duplicates.
-                if (Param == 1)
+                if (borderMode == 1)
                 {
                     if (Slit == null)
                     {
@@ -208,62 +208,62 @@ namespace MyCover
                     C1Report1.Render();
                 }
                 //文字枠　Ａ
-                C1.C1Report.Field f1 = new C1.C1Report.Field();
+                C1.C1Report.Field frontBox = new C1.C1Report.Field();
                 // 5 mm of top margin becomes 283.5 twips, and 149 mm of height becomes 8448.3
                 // twips.
-                f1.Top = Convert.ToDouble((TMargin.Value * 567) / 10);
-                f1.Left = Convert.ToDouble((LMargin.Value * 567) / 10);
-                f1.Width = Convert.ToDouble((WidthA.Value * 567) / 10);
-                f1.Height = Convert.ToDouble((HeightB.Value * 567) / 10);
+                frontBox.Top = Convert.ToDouble((TMargin.Value * 567) / 10);
+                frontBox.Left = Convert.ToDouble((LMargin.Value * 567) / 10);
+                frontBox.Width = Convert.ToDouble((WidthA.Value * 567) / 10);
+                frontBox.Height = Convert.ToDouble((HeightB.Value * 567) / 10);
                 // The height is clipped so the field ends at 11903 twips, just inside the 210 mm
                 // page (210 * 56.7 = 11907).
-                if ((f1.Height + f1.Top) > 11903 & f1.Top > 0)
+                if ((frontBox.Height + frontBox.Top) > 11903 & frontBox.Top > 0)
                 {
-                    f1.Height = 11903 - f1.Top;
+                    frontBox.Height = 11903 - frontBox.Top;
                 }
-                if (Param == 1)
-                    f1.BorderStyle = BorderStyleEnum.Solid;
+                if (borderMode == 1)
+                    frontBox.BorderStyle = BorderStyleEnum.Solid;
                 else
-                    f1.BorderStyle = BorderStyleEnum.Transparent;
-                f1.BorderColor = Color.DarkGray;
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(f1);
+                    frontBox.BorderStyle = BorderStyleEnum.Transparent;
+                frontBox.BorderColor = Color.DarkGray;
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(frontBox);
 
                 // Spine[0..3] hold the spine box's top, left, width and height in twips.
                 // BSpine_Click places the spine text from these values, so it follows the last
                 // frame that was drawn.
-                Spine[0] = (int)(Math.Round(f1.Top));
-                Spine[3] = (int)(Math.Round(f1.Height));
+                Spine[0] = (int)(Math.Round(frontBox.Top));
+                Spine[3] = (int)(Math.Round(frontBox.Height));
 
-                //文字枠　背表紙
-                C1.C1Report.Field f2 = new C1.C1Report.Field();
-                f2.Top = f1.Top;
+                //文字枠　裏面
+                C1.C1Report.Field backBox = new C1.C1Report.Field();
+                backBox.Top = frontBox.Top;
                 // The back side starts after the margin, one side and the spine. With the defaults
                 // that is 158.5 mm, or 8986.95 twips.
-                f2.Left = Convert.ToDouble((((LMargin.Value + WidthA.Value) + WidthC.Value) * 567) / 10);
-                f2.Width = f1.Width;
-                f2.Height = f1.Height;
+                backBox.Left = Convert.ToDouble((((LMargin.Value + WidthA.Value) + WidthC.Value) * 567) / 10);
+                backBox.Width = frontBox.Width;
+                backBox.Height = frontBox.Height;
 
-                if (Param == 1)
-                    f2.BorderStyle = BorderStyleEnum.Solid;
+                if (borderMode == 1)
+                    backBox.BorderStyle = BorderStyleEnum.Solid;
                 else
-                    f2.BorderStyle = BorderStyleEnum.Transparent;
-                f2.BorderColor = Color.DarkGray;
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(f2);
+                    backBox.BorderStyle = BorderStyleEnum.Transparent;
+                backBox.BorderColor = Color.DarkGray;
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(backBox);
 
-                //文字枠　Ｂ
-                C1.C1Report.Field fb1 = new C1.C1Report.Field();
-                fb1.Top = f1.Top;
+                //文字枠　背表紙
+                C1.C1Report.Field spineBox = new C1.C1Report.Field();
+                spineBox.Top = frontBox.Top;
                 // The spine sits right after the front side. With the defaults that is 146.5 mm,
                 // and 12 mm wide (680.4 twips).
-                fb1.Left = Convert.ToDouble(((LMargin.Value + WidthA.Value) * 567) / 10);
-                fb1.Width = Convert.ToDouble((WidthC.Value * 567) / 10);
-                fb1.Height = f1.Height;
-                if (Param == 1)
-                    fb1.BorderStyle = BorderStyleEnum.Solid;
+                spineBox.Left = Convert.ToDouble(((LMargin.Value + WidthA.Value) * 567) / 10);
+                spineBox.Width = Convert.ToDouble((WidthC.Value * 567) / 10);
+                spineBox.Height = frontBox.Height;
+                if (borderMode == 1)
+                    spineBox.BorderStyle = BorderStyleEnum.Solid;
                 else
-                    fb1.BorderStyle = BorderStyleEnum.Transparent;
-                fb1.BorderColor = Color.DarkGray;
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(fb1);
+                    spineBox.BorderStyle = BorderStyleEnum.Transparent;
+                spineBox.BorderColor = Color.DarkGray;
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(spineBox);
 
                 Spine[1] = Convert.ToInt32(((LMargin.Value + WidthA.Value) * 567) / 10);
                 Spine[2] = Convert.ToInt32((WidthC.Value * 567) / 10);
@@ -277,7 +277,7 @@ namespace MyCover
                 bottomSlit.Left = 0;
                 bottomSlit.Width = 16839.9;
                 bottomSlit.Height = 3;
-                if (Param == 1)
+                if (borderMode == 1)
                 {
                     bottomSlit.BorderStyle = BorderStyleEnum.Solid;
                     bottomSlit.BorderColor = Color.DarkGray;
@@ -293,9 +293,9 @@ namespace MyCover
                 // The fields are recorded only after a successful render, so the next call knows
                 // what to remove. If an exception is thrown before this point, the new fields are
                 // not tracked.
-                Title[0] = f1;
-                Title[1] = f2;
-                Title[2] = fb1;
+                Title[0] = frontBox;
+                Title[1] = backBox;
+                Title[2] = spineBox;
                 Title[5] = bottomSlit;
 
             }
@@ -349,81 +349,81 @@ namespace MyCover
                     C1Report1.Render();
                 }
 
-                Field sh4Report = new Field();
+                Field spineText = new Field();
                 // The text is inset by 3 twips from the top and 2 twips from the left of the spine
                 // box, so it stays inside the frame border.
-                sh4Report.Top = Spine[0] + 3;
-                sh4Report.Left = Spine[1] + 2;
-                sh4Report.Width = Spine[2] - 2;
-                sh4Report.Height = Spine[3] - 3;
-                sh4Report.Text = TextBox1.Text;
+                spineText.Top = Spine[0] + 3;
+                spineText.Left = Spine[1] + 2;
+                spineText.Width = Spine[2] - 2;
+                spineText.Height = Spine[3] - 3;
+                spineText.Text = TextBox1.Text;
                 // The font size is parsed from the combo text, so text that is not a number
                 // throws, and the catch below reports it.
-                sh4Report.Font = new Font(ComboBox2.Text, Convert.ToSingle(ComboBox1.Text));
+                spineText.Font = new Font(ComboBox2.Text, Convert.ToSingle(ComboBox1.Text));
                 if (CheckBold.Checked)
                 {
-                    sh4Report.Font.Bold = true;
+                    spineText.Font.Bold = true;
                 }
                 // A colour name that is not in the list leaves the field's default colour.
                 switch (ComboColor.Text)
                 {
                     case "黒":
-                        sh4Report.ForeColor = System.Drawing.Color.Black;
+                        spineText.ForeColor = System.Drawing.Color.Black;
                         break;
                     case "青":
-                        sh4Report.ForeColor = System.Drawing.Color.Blue;
+                        spineText.ForeColor = System.Drawing.Color.Blue;
                         break;
                     case "赤":
-                        sh4Report.ForeColor = System.Drawing.Color.Red;
+                        spineText.ForeColor = System.Drawing.Color.Red;
                         break;
                     case "緑":
-                        sh4Report.ForeColor = System.Drawing.Color.Green;
+                        spineText.ForeColor = System.Drawing.Color.Green;
                         break;
                     case "白":
-                        sh4Report.ForeColor = System.Drawing.Color.White;
+                        spineText.ForeColor = System.Drawing.Color.White;
                         break;
                     case "黄":
-                        sh4Report.ForeColor = System.Drawing.Color.Yellow;
+                        spineText.ForeColor = System.Drawing.Color.Yellow;
                         break;
                     case "茶":
-                        sh4Report.ForeColor = System.Drawing.Color.Brown;
+                        spineText.ForeColor = System.Drawing.Color.Brown;
                         break;
                 }
                 // A 270° angle with right-top alignment runs the text down the spine.
-                sh4Report.TextAngle = 270;
-                sh4Report.Align = C1.C1Report.FieldAlignEnum.RightTop;
+                spineText.TextAngle = 270;
+                spineText.Align = C1.C1Report.FieldAlignEnum.RightTop;
 
                 switch (CmbBackColor.Text)
                 {
                     case "透明":
-                        sh4Report.BackColor = System.Drawing.Color.Transparent;
+                        spineText.BackColor = System.Drawing.Color.Transparent;
                         break;
                     case "白":
-                        sh4Report.BackColor = System.Drawing.Color.White;
+                        spineText.BackColor = System.Drawing.Color.White;
                         break;
                     case "黒":
-                        sh4Report.BackColor = System.Drawing.Color.Black;
+                        spineText.BackColor = System.Drawing.Color.Black;
                         break;
                     case "青":
-                        sh4Report.BackColor = System.Drawing.Color.Blue;
+                        spineText.BackColor = System.Drawing.Color.Blue;
                         break;
                     case "赤":
-                        sh4Report.BackColor = System.Drawing.Color.Red;
+                        spineText.BackColor = System.Drawing.Color.Red;
                         break;
                     case "緑":
-                        sh4Report.BackColor = System.Drawing.Color.Green;
+                        spineText.BackColor = System.Drawing.Color.Green;
                         break;
                     case "黄":
-                        sh4Report.BackColor = System.Drawing.Color.Yellow;
+                        spineText.BackColor = System.Drawing.Color.Yellow;
                         break;
                     case "茶":
-                        sh4Report.BackColor = System.Drawing.Color.Brown;
+                        spineText.BackColor = System.Drawing.Color.Brown;
                         break;
                 }
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(sh4Report);
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(spineText);
                 C1Report1.Render();
 
-                Title[4] = sh4Report;
+                Title[4] = spineText;
             }
             catch (Exception exc)
             {
@@ -632,28 +632,28 @@ namespace MyCover
                     InitializeMargins();
                     C1Report1.Render();
                 }
-                Field f3 = new Field();
+                Field picture = new Field();
 
-                f3.Top = Convert.ToDouble(((TMargin.Value) * 567) / 10);
+                picture.Top = Convert.ToDouble(((TMargin.Value) * 567) / 10);
                 {
                     // The horizontal positions match MakeFrame: the front and all-sides images
                     // start at the left margin, the back after the margin plus one side and the
                     // spine, and the spine after the margin plus one side.
                     if (RBSideA.Checked | RBSideALL.Checked)
-                        f3.Left = Convert.ToDouble((LMargin.Value * 567) / 10);
+                        picture.Left = Convert.ToDouble((LMargin.Value * 567) / 10);
                     else if (RBSideB.Checked)
-                        f3.Left = Convert.ToDouble(((((LMargin.Value + WidthA.Value) + WidthC.Value) * 567) / 10));
+                        picture.Left = Convert.ToDouble(((((LMargin.Value + WidthA.Value) + WidthC.Value) * 567) / 10));
                     else if (RBSideC.Checked)
-                        f3.Left = Convert.ToDouble((((LMargin.Value + WidthA.Value) * 567) / 10));
+                        picture.Left = Convert.ToDouble((((LMargin.Value + WidthA.Value) * 567) / 10));
                 }
                 // Stretch fills the frame whatever the image's aspect ratio. The rotation below
                 // only chooses which way the picture lies.
-                f3.PictureScale = PictureScaleEnum.Stretch;
+                picture.PictureScale = PictureScaleEnum.Stretch;
                 if (RBSideALL.Checked)
                 {
                     // The all-sides image spans both sides plus the spine, so a portrait image is
                     // turned to landscape.
-                    f3.Width = Convert.ToDouble((((WidthA.Value * 2 + WidthC.Value) * 567) / 10));
+                    picture.Width = Convert.ToDouble((((WidthA.Value * 2 + WidthC.Value) * 567) / 10));
                     if (img.PhysicalDimension.Width < img.PhysicalDimension.Height)
                     {
                         if (ComboRotation.SelectedIndex == 0)
@@ -671,7 +671,7 @@ namespace MyCover
                 }
                 else if (RBSideA.Checked | RBSideB.Checked)
                 {
-                    f3.Width = Convert.ToDouble(((WidthA.Value * 567) / 10));
+                    picture.Width = Convert.ToDouble(((WidthA.Value * 567) / 10));
                     // The front, back and spine are taller than they are wide, so a landscape
                     // image is turned upright.
                     if (img.PhysicalDimension.Width > img.PhysicalDimension.Height)
@@ -689,7 +689,7 @@ namespace MyCover
                 }
                 else if (RBSideC.Checked)
                 {
-                    f3.Width = Convert.ToDouble(((WidthC.Value * 567) / 10));
+                    picture.Width = Convert.ToDouble(((WidthC.Value * 567) / 10));
                     if (img.PhysicalDimension.Width > img.PhysicalDimension.Height)
                     {
                         if (ComboRotation.SelectedIndex == 0)
@@ -703,45 +703,45 @@ namespace MyCover
 
                     }
                 }
-                f3.Height = Convert.ToDouble(((HeightB.Value * 567) / 10));
+                picture.Height = Convert.ToDouble(((HeightB.Value * 567) / 10));
                 // The height is clipped at 11903 twips, the same as the frame.
-                if (f3.Height + f3.Top > 11903 & f3.Top > 0)
+                if (picture.Height + picture.Top > 11903 & picture.Top > 0)
                 {
-                    f3.Height = 11903 - f3.Top;
+                    picture.Height = 11903 - picture.Top;
                 }
-                f3.Picture = img;
+                picture.Picture = img;
                 if (RBSideALL.Checked)
                 {
                     // Both branches set ZOrder to -1.
-                    f3.ZOrder = -1;
+                    picture.ZOrder = -1;
                 }
                 else
                 {
-                    f3.ZOrder = -1;
+                    picture.ZOrder = -1;
                 }
 
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(f3);
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(picture);
                 C1Report1.Render();
                 // Recording the field is what makes the matching delete button visible, so the
                 // button only shows when there is an image to remove.
                 if (RBSideALL.Checked)
                 {
-                    PictureObj[0] = f3;
+                    PictureObj[0] = picture;
                     BDeleteImage4.Visible = true;
                 }
                 else if (RBSideA.Checked)
                 {
-                    PictureObj[1] = f3;
+                    PictureObj[1] = picture;
                     BDeleteImage.Visible = true;
                 }
                 else if (RBSideB.Checked)
                 {
-                    PictureObj[2] = f3;
+                    PictureObj[2] = picture;
                     BDeleteImage2.Visible = true;
                 }
                 else if (RBSideC.Checked)
                 {
-                    PictureObj[3] = f3;
+                    PictureObj[3] = picture;
                     BDeleteImage3.Visible = true;
                 }
             }
@@ -810,63 +810,63 @@ namespace MyCover
                     }
                 }
 
-                Field sh4Report = new Field();
+                Field insertedText = new Field();
                 // The position is in mm from the sheet's top-left corner. The box reaches to the
                 // right and bottom edges, so with X = 50 it is 247 mm wide (14004.9 twips).
-                sh4Report.Top = Convert.ToDouble(((YScale.Value) * 567) / 10);
-                sh4Report.Left = Convert.ToDouble(((XScale.Value) * 567) / 10);
-                sh4Report.Width = Convert.ToDouble(((297 - XScale.Value) * 567) / 10);
-                sh4Report.Height = Convert.ToDouble(((209 - YScale.Value) * 567) / 10);
+                insertedText.Top = Convert.ToDouble(((YScale.Value) * 567) / 10);
+                insertedText.Left = Convert.ToDouble(((XScale.Value) * 567) / 10);
+                insertedText.Width = Convert.ToDouble(((297 - XScale.Value) * 567) / 10);
+                insertedText.Height = Convert.ToDouble(((209 - YScale.Value) * 567) / 10);
 
                 if (RBMoji1.Checked)
                 {
-                    sh4Report.Text = TextBox2.Text;
+                    insertedText.Text = TextBox2.Text;
                     // MojiBoxNo records which slot this text belongs to, 1 or 2, and is used below
                     // as the StrTitle index.
                     MojiBoxNo = 1;
                 }
                 else if (RBMoji2.Checked)
                 {
-                    sh4Report.Text = TextBox3.Text;
+                    insertedText.Text = TextBox3.Text;
                     MojiBoxNo = 2;
                 }
                 // As with the spine text, a size entry that is not a number throws.
-                sh4Report.Font = new Font(ComboBox22.Text, Convert.ToSingle(ComboBox12.Text));
+                insertedText.Font = new Font(ComboBox22.Text, Convert.ToSingle(ComboBox12.Text));
                 if (CheckBold2.Checked)
                 {
-                    sh4Report.Font.Bold = true;
+                    insertedText.Font.Bold = true;
                 }
                 switch (ComboColor2.Text)
                 {
                     case "黒":
-                        sh4Report.ForeColor = System.Drawing.Color.Black;
+                        insertedText.ForeColor = System.Drawing.Color.Black;
                         break;
                     case "青":
-                        sh4Report.ForeColor = System.Drawing.Color.Blue;
+                        insertedText.ForeColor = System.Drawing.Color.Blue;
                         break;
                     case "赤":
-                        sh4Report.ForeColor = System.Drawing.Color.Red;
+                        insertedText.ForeColor = System.Drawing.Color.Red;
                         break;
                     case "緑":
-                        sh4Report.ForeColor = System.Drawing.Color.Green;
+                        insertedText.ForeColor = System.Drawing.Color.Green;
                         break;
                     case "白":
-                        sh4Report.ForeColor = System.Drawing.Color.White;
+                        insertedText.ForeColor = System.Drawing.Color.White;
                         break;
                     case "黄":
-                        sh4Report.ForeColor = System.Drawing.Color.Yellow;
+                        insertedText.ForeColor = System.Drawing.Color.Yellow;
                         break;
                     case "茶":
-                        sh4Report.ForeColor = System.Drawing.Color.Brown;
+                        insertedText.ForeColor = System.Drawing.Color.Brown;
                         break;
                 }
-                sh4Report.Align = C1.C1Report.FieldAlignEnum.LeftTop;
-                sh4Report.BackColor = System.Drawing.Color.Transparent;
+                insertedText.Align = C1.C1Report.FieldAlignEnum.LeftTop;
+                insertedText.BackColor = System.Drawing.Color.Transparent;
 
-                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(sh4Report);
+                C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(insertedText);
                 C1Report1.Render();
                 // If neither radio button is checked, this reuses the previous MojiBoxNo.
-                StrTitle[MojiBoxNo] = sh4Report;
+                StrTitle[MojiBoxNo] = insertedText;
             }
             catch (Exception exc)
             {
@@ -952,33 +952,33 @@ namespace MyCover
         /// </summary>
         private void DrawSlit()
         {
-            Field f3 = new Field();
-            Field f4 = new Field();
+            Field slit = new Field();
+            Field topSlit = new Field();
 
-            f3.Top = 0;
-            f3.Left = 8986.95;
-            f3.Width = 1;
-            f3.Height = 11907;
+            slit.Top = 0;
+            slit.Left = 8986.95;
+            slit.Width = 1;
+            slit.Height = 11907;
 
-            f3.BorderStyle = BorderStyleEnum.Solid;
-            f3.BorderColor = Color.Gray;
-            f3.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(f3);
+            slit.BorderStyle = BorderStyleEnum.Solid;
+            slit.BorderColor = Color.Gray;
+            slit.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(slit);
 
             // This uses the current top margin, so it lines up with the top of the frame MakeFrame
             // draws.
-            f4.Top = Convert.ToDouble(((TMargin.Value) * 567) / 10);
-            f4.Left = 0;
-            f4.Width = 16839.9;
-            f4.Height = 3;
-            f4.BorderStyle = BorderStyleEnum.Solid;
-            f4.BorderColor = Color.Gray;
-            f4.BackColor = Color.Gray;
-            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(f4);
+            topSlit.Top = Convert.ToDouble(((TMargin.Value) * 567) / 10);
+            topSlit.Left = 0;
+            topSlit.Width = 16839.9;
+            topSlit.Height = 3;
+            topSlit.BorderStyle = BorderStyleEnum.Solid;
+            topSlit.BorderColor = Color.Gray;
+            topSlit.BackColor = Color.Gray;
+            C1Report1.Sections[SectionTypeEnum.Detail].Fields.Add(topSlit);
             C1Report1.Render();
 
-            Slit = f3;
-            TSlit = f4;
+            Slit = slit;
+            TSlit = topSlit;
         }
 
         /// <summary>
